@@ -24,7 +24,7 @@ namespace WindowsApplication1.Tests
 
         private static string Run(string file, string arguments)
         {
-            var info = new ProcessStartInfo(file, arguments) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true, StandardOutputEncoding = Encoding.UTF8 };
+            var info = new ProcessStartInfo(file, arguments) { UseShellExecute = false, RedirectStandardOutput = true, StandardOutputEncoding = Encoding.UTF8 };
             info.EnvironmentVariables["LC_ALL"] = "C.UTF-8";
             using (var process = Process.Start(info))
             {
