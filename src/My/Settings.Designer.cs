@@ -1,13 +1,11 @@
 using System;
 using Microsoft.VisualBasic.ApplicationServices;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Configuration;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 
 namespace WindowsApplication1.My
 {
@@ -19,7 +17,7 @@ namespace WindowsApplication1.My
     {
         private static bool addedHandler;
 
-        private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+        private static object addedHandlerLockObject = new object();
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute(), global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         private static void AutoSaveSettings(object sender, global::System.EventArgs e)
@@ -36,20 +34,13 @@ namespace WindowsApplication1.My
             {
                 if (!addedHandler)
                 {
-                    object addedHandlerLockObject = MySettings.addedHandlerLockObject;
-                    ObjectFlowControl.CheckForSyncLockOnValueType(addedHandlerLockObject);
-                    System.Threading.Monitor.Enter(addedHandlerLockObject);
-                    try
+                    lock (addedHandlerLockObject)
                     {
                         if (!addedHandler)
                         {
                             MyProject.Application.Shutdown += AutoSaveSettings;
                             addedHandler = true;
                         }
-                    }
-                    finally
-                    {
-                        System.Threading.Monitor.Exit(addedHandlerLockObject);
                     }
                 }
 
