@@ -1,5 +1,4 @@
 using System;
-using Microsoft.VisualBasic.CompilerServices;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
@@ -85,7 +84,7 @@ namespace WindowsApplication1
             // Label1
             // 
             Label1.AutoSize = true;
-            Label1.Font = new System.Drawing.Font("新細明體", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(136));
+            Label1.Font = new System.Drawing.Font("新細明體", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)136);
             Label1.ForeColor = System.Drawing.Color.Black;
             Label1.Location = new System.Drawing.Point(18, 32);
             Label1.Name = "Label1";
@@ -95,7 +94,7 @@ namespace WindowsApplication1
             // 
             // TextBox1
             // 
-            TextBox1.Font = new System.Drawing.Font("新細明體", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(136));
+            TextBox1.Font = new System.Drawing.Font("新細明體", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)136);
             TextBox1.Location = new System.Drawing.Point(82, 26);
             TextBox1.Name = "TextBox1";
             TextBox1.Size = new System.Drawing.Size(60, 27);
@@ -124,7 +123,7 @@ namespace WindowsApplication1
             // 
             // TextBox2
             // 
-            TextBox2.Font = new System.Drawing.Font("新細明體", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(136));
+            TextBox2.Font = new System.Drawing.Font("新細明體", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)136);
             TextBox2.Location = new System.Drawing.Point(82, 68);
             TextBox2.Name = "TextBox2";
             TextBox2.Size = new System.Drawing.Size(60, 27);
@@ -135,7 +134,7 @@ namespace WindowsApplication1
             // Label2
             // 
             Label2.AutoSize = true;
-            Label2.Font = new System.Drawing.Font("新細明體", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(136));
+            Label2.Font = new System.Drawing.Font("新細明體", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)136);
             Label2.ForeColor = System.Drawing.Color.Red;
             Label2.Location = new System.Drawing.Point(19, 74);
             Label2.Name = "Label2";
@@ -154,7 +153,7 @@ namespace WindowsApplication1
             // 
             // TextBox3
             // 
-            TextBox3.Font = new System.Drawing.Font("新細明體", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(136));
+            TextBox3.Font = new System.Drawing.Font("新細明體", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)136);
             TextBox3.Location = new System.Drawing.Point(82, 107);
             TextBox3.Name = "TextBox3";
             TextBox3.Size = new System.Drawing.Size(60, 27);
@@ -165,7 +164,7 @@ namespace WindowsApplication1
             // Label3
             // 
             Label3.AutoSize = true;
-            Label3.Font = new System.Drawing.Font("新細明體", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(136));
+            Label3.Font = new System.Drawing.Font("新細明體", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)136);
             Label3.ForeColor = System.Drawing.Color.FromArgb(0, 192, 0);
             Label3.Location = new System.Drawing.Point(19, 113);
             Label3.Name = "Label3";
@@ -202,7 +201,7 @@ namespace WindowsApplication1
             // 
             // TextBox4
             // 
-            TextBox4.Font = new System.Drawing.Font("新細明體", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(136));
+            TextBox4.Font = new System.Drawing.Font("新細明體", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)136);
             TextBox4.Location = new System.Drawing.Point(82, 145);
             TextBox4.Name = "TextBox4";
             TextBox4.Size = new System.Drawing.Size(60, 27);
@@ -213,7 +212,7 @@ namespace WindowsApplication1
             // Label4
             // 
             Label4.AutoSize = true;
-            Label4.Font = new System.Drawing.Font("新細明體", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(136));
+            Label4.Font = new System.Drawing.Font("新細明體", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)136);
             Label4.ForeColor = System.Drawing.Color.Blue;
             Label4.Location = new System.Drawing.Point(19, 151);
             Label4.Name = "Label4";
