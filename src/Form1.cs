@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -16,13 +15,9 @@ namespace WindowsApplication1
 
         private int B;
 
-        private static List<WeakReference> __ENCList = new List<WeakReference>();
-
         [System.Diagnostics.DebuggerNonUserCode()]
         public Form1() : base()
         {
-            lock (__ENCList)
-                __ENCList.Add(new WeakReference(this));
             InitializeComponent();
         }
 
